@@ -18,7 +18,7 @@ namespace TypeChar
     {
       hello = "Привет, мир!";
       rusAlphabet = "абвгдеёжзийклмнопрстуфхцчшщьыъэюя";
-      PABCSystem.PABCSystem.Writeln((object)("Выводим на экран символы строки " + '"' + hello + '"' + " и их коды с явным преобразованием к типу Char."));
+      PABCSystem.PABCSystem.Writeln("Выводим на экран символы строки " + '"' + hello + '"' + " и их коды с явным преобразованием к типу Char.");
       // The loop index is 1-based with Pascal-style strings, so each access subtracts one; a byte
       // length caps strings at 255 characters.
       byte explicitLength = (byte)PABCSystem.PABCSystem.Length(hello);
@@ -30,7 +30,7 @@ namespace TypeChar
         while (true)
         {
           alpha = hello[CharIndex - 1];
-          PABCSystem.PABCSystem.Writeln((object)alpha, (object)" (", (object)PABCSystem.PABCSystem.Ord(alpha), (object)')');
+          PABCSystem.PABCSystem.Writeln(alpha, " (", PABCSystem.PABCSystem.Ord(alpha), ')');
           // The exit check comes before the increment so the byte index never steps past the last
           // value; for 127 this matters, and an end of 255 would otherwise wrap to 0 and loop
           // forever.
@@ -40,7 +40,7 @@ namespace TypeChar
         }
       }
       PABCSystem.PABCSystem.Readln();
-      PABCSystem.PABCSystem.Writeln((object)("Выводим на экран символы строки " + '"' + hello + '"' + " и их коды без преобразования к типу Char."));
+      PABCSystem.PABCSystem.Writeln("Выводим на экран символы строки " + '"' + hello + '"' + " и их коды без преобразования к типу Char.");
       byte plainLength = (byte)PABCSystem.PABCSystem.Length(hello);
       CharIndex = (byte)1;
       if (CharIndex <= plainLength)
@@ -49,14 +49,14 @@ namespace TypeChar
         {
           // Same output as the first pass, but reads the character straight from the string
           // instead of through the alpha field.
-          PABCSystem.PABCSystem.Writeln((object)hello[CharIndex - 1], (object)" (", (object)PABCSystem.PABCSystem.Ord(hello[CharIndex - 1]), (object)')');
+          PABCSystem.PABCSystem.Writeln(hello[CharIndex - 1], " (", PABCSystem.PABCSystem.Ord(hello[CharIndex - 1]), ')');
           if (CharIndex >= plainLength)
             break;
           CharIndex += (byte)1;
         }
       }
       PABCSystem.PABCSystem.Readln();
-      PABCSystem.PABCSystem.Writeln((object)"Выводим на экран коды ASCII и символы им соответствующие");
+      PABCSystem.PABCSystem.Writeln("Выводим на экран коды ASCII и символы им соответствующие");
       ColumnIndex = (byte)1;
       byte lastCode = (byte)127;
       CharIndex = (byte)33;
@@ -64,13 +64,13 @@ namespace TypeChar
       {
         while (true)
         {
-          PABCSystem.PABCSystem.Write((object)(int)CharIndex, (object)" (", (object)PABCSystem.PABCSystem.Chr((ushort)CharIndex), (object)')');
+          PABCSystem.PABCSystem.Write(CharIndex, " (", PABCSystem.PABCSystem.Chr(CharIndex), ')');
           // ColumnIndex counts entries printed, so every fifth entry ends with a newline (code 10)
           // and the others with a tab (code 9), giving five per row.
           if (ColumnIndex % 5 == 0)
-            PABCSystem.PABCSystem.Write((object)PABCSystem.PABCSystem.Chr((ushort)10));
+            PABCSystem.PABCSystem.Write(PABCSystem.PABCSystem.Chr(10));
           else
-            PABCSystem.PABCSystem.Write((object)PABCSystem.PABCSystem.Chr((ushort)9));
+            PABCSystem.PABCSystem.Write(PABCSystem.PABCSystem.Chr(9));
           ColumnIndex += (byte)1;
           if (CharIndex >= lastCode)
             break;
@@ -78,7 +78,7 @@ namespace TypeChar
         }
       }
       PABCSystem.PABCSystem.Readln();
-      PABCSystem.PABCSystem.Writeln((object)"Выводим на экран буквы русского алфавита и их коды");
+      PABCSystem.PABCSystem.Writeln("Выводим на экран буквы русского алфавита и их коды");
       // The column counter restarts here so each table begins its own row of five.
       ColumnIndex = (byte)1;
       byte upperLength = (byte)PABCSystem.PABCSystem.Length(rusAlphabet);
@@ -89,11 +89,11 @@ namespace TypeChar
         {
           // UpperCase is applied to each lowercase letter, so one alphabet string serves both
           // tables.
-          PABCSystem.PABCSystem.Write((object)PABCSystem.PABCSystem.UpperCase(rusAlphabet[CharIndex - 1]), (object)" (", (object)PABCSystem.PABCSystem.Ord(PABCSystem.PABCSystem.UpperCase(rusAlphabet[CharIndex - 1])), (object)')');
+          PABCSystem.PABCSystem.Write(PABCSystem.PABCSystem.UpperCase(rusAlphabet[CharIndex - 1]), " (", PABCSystem.PABCSystem.Ord(PABCSystem.PABCSystem.UpperCase(rusAlphabet[CharIndex - 1])), ')');
           if (ColumnIndex % 5 == 0)
-            PABCSystem.PABCSystem.Write((object)PABCSystem.PABCSystem.Chr((ushort)10));
+            PABCSystem.PABCSystem.Write(PABCSystem.PABCSystem.Chr(10));
           else
-            PABCSystem.PABCSystem.Write((object)PABCSystem.PABCSystem.Chr((ushort)9));
+            PABCSystem.PABCSystem.Write(PABCSystem.PABCSystem.Chr(9));
           ColumnIndex += (byte)1;
           if (CharIndex >= upperLength)
             break;
@@ -111,11 +111,11 @@ namespace TypeChar
       {
         while (true)
         {
-          PABCSystem.PABCSystem.Write((object)rusAlphabet[CharIndex - 1], (object)" (", (object)PABCSystem.PABCSystem.Ord(rusAlphabet[CharIndex - 1]), (object)')');
+          PABCSystem.PABCSystem.Write(rusAlphabet[CharIndex - 1], " (", PABCSystem.PABCSystem.Ord(rusAlphabet[CharIndex - 1]), ')');
           if (ColumnIndex % 5 == 0)
-            PABCSystem.PABCSystem.Write((object)PABCSystem.PABCSystem.Chr((ushort)10));
+            PABCSystem.PABCSystem.Write(PABCSystem.PABCSystem.Chr(10));
           else
-            PABCSystem.PABCSystem.Write((object)PABCSystem.PABCSystem.Chr((ushort)9));
+            PABCSystem.PABCSystem.Write(PABCSystem.PABCSystem.Chr(9));
           ColumnIndex += (byte)1;
           if (CharIndex >= lowerLength)
             break;
