@@ -32,9 +32,9 @@ public class ModuleReferenceAttribute : System.Attribute
 {
 	public string Names;
 	public int count;
-	public ModuleReferenceAttribute(int i, string j)
+	public ModuleReferenceAttribute(int moduleCount, string moduleNames)
 	{
-		count = i;
-		Names = j;
+		count = moduleCount;
+		Names = moduleNames;
 	}
 }
